@@ -117,8 +117,10 @@ namespace Tests
             });
         }
 
-        [Fact]
-        public void Download_WritesTheFirmwareImageToTheDevice()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Download_WritesTheFirmwareImageToTheDevice(bool cancel)
         {
             AttachDfuDevice(dfuDevice);
             Ui.Run(() =>
@@ -127,6 +129,11 @@ namespace Tests
                 using (DialogAnswerer answerer = SelectFile(form, dfuFile, "OK"))
                 {
                     Ui.Find<Button>(form, "btnDownload").PerformClick();
+                    if (cancel)
+                    {
+                        Ui.Find<Button>(form, "btnCancel").PerformClick();
+                        Assert.True(form.Visible);
+                    }
                     Assert.True(Ui.WaitFor(() => form.IsDisposed || !form.Visible));
                     Assert.Equal(new[] { MyResources.DFUSuccess }, answerer.Messages);
                 }

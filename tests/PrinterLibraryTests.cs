@@ -97,7 +97,10 @@ namespace Tests
                         Assert.Equal("Read", Ui.Find<Button>(form, "btnGet").Text);
                         Assert.Equal("Set", Ui.Find<Button>(form, "btnSet").Text);
                         if (debug)
+                        {
                             Assert.True(form.Width > Ui.Find<TabControl>(form, "tabControl1").Right);
+                            Assert.Equal(new[] { "203 dpi", "300 dpi" }, Ui.Find<ComboBox>(form, "cmbResolution").Items.Cast<string>());
+                        }
                         else
                             Assert.Equal(tabcA.Left * 2 + tabcA.Width, form.Width);
                     }

@@ -31,6 +31,7 @@ namespace JalnoTra
         private USBDeviceInfo deviceInfo = null;
         public bool DFU_OK = false;
         public bool bSendCMD = true;
+        private bool bUpgrading = false;
         private string sFN;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.TextBox textBox1;
@@ -146,6 +147,7 @@ namespace JalnoTra
             this.MinimizeBox = false;
             this.Name = "FormDFU";
             this.ShowIcon = false;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDFU_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormDFU_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -359,6 +361,8 @@ namespace JalnoTra
                     if (!selected)
                     {
                         // Now, wait until device enter DFU mode.
+                        if (usbMana != null)
+                            usbMana.OnUSBDeviceArrial -= new USBMan.USBMana.USBDeviceArrialHandler(OnUSBDeviceArrival);
                         usbMana = new USBMan.USBMana();
                         usbMana.OnUSBDeviceArrial += new USBMan.USBMana.USBDeviceArrialHandler(OnUSBDeviceArrival);
                         usbMana.Start();
@@ -387,6 +391,7 @@ namespace JalnoTra
             upgrader.OnProgress += new USBMan.DFUUpgrader.ProgressHandler(OnDFUUpdateProgress);
             upgrader.OnError += new USBMan.DFUUpgrader.ErrorHandler(OnDFUUpdateError);
             upgrader.Upgrade();
+            bUpgrading = false;
         }
 
         private void btnDownload_Click(object sender, System.EventArgs e)
@@ -407,6 +412,7 @@ namespace JalnoTra
             btnDownload.Visible = false;
             btnCancel.Visible = true;
 
+            bUpgrading = true;
             System.Threading.Thread t1 = new System.Threading.Thread(new ThreadStart(Thread_DFU));
             t1.Start();
         }
@@ -459,6 +465,7 @@ namespace JalnoTra
                     lblStatus.Text = MyResources.DFUSuccess;
                     pbDownload.Value = percent;
                     MessageBox.Show(MyResources.DFUSuccess);
+                    bUpgrading = false;
                     this.Close();
                 }
             };
@@ -469,8 +476,17 @@ namespace JalnoTra
             MessageBox.Show(MyResources.DFUFailure + Environment.NewLine + errorInfo);
         }
 
+        //The upgrade thread still uses the form and the file until it ends.
+        private void FormDFU_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (bUpgrading)
+                e.Cancel = true;
+        }
+
         private void FormDFU_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (usbMana != null)
+                usbMana.OnUSBDeviceArrial -= new USBMan.USBMana.USBDeviceArrialHandler(OnUSBDeviceArrival);
             if (dfuFile != null)
                 dfuFile.Close();
         }
