@@ -158,7 +158,6 @@ namespace JalnoTra
         private void btnSelectFile_Click(object sender, System.EventArgs e)
         {
             string tmp = "";
-            string tmp1 = "";
             bool selected = false; 
             bool downSel = false;            
             string sFNpath = "";
@@ -194,7 +193,7 @@ namespace JalnoTra
                         CmdStr = BRITETO.Printer.GlobalCommands.GetCommandHexStr_FirmwareVer_CmdStyle__01_HexStr1D4941();
                         iLength = BRITETO.Printer.GlobalCmnVar.GetHexadecimalStrNum(CmdStr);
                         buffer = BRITETO.Printer.GlobalCmnVar.HexadecimalStr2Bytes(CmdStr, iLength);
-                        printer.WriteData(buffer, (int)buffer.Length);
+                        printer.WriteData(buffer, buffer.Length);
                         BRITETO.Printer.GlobalCmnVar.DoSleep(1000);
                         int iDataLen = printer.ReadDataUtilEOF(data, 0x00, 0x00, data.Length);
                         if(iDataLen > 0)
@@ -214,9 +213,7 @@ namespace JalnoTra
 
                             if (sDefFirmVer.IndexOf("_V") > 0)
                             {
-                                tmp = (sDefFirmVer.Length - sDefFirmVer.IndexOf("_V") - ("_V").Length).ToString();
-                                tmp1 = (sDefFirmVer.IndexOf("_V") + ("_V").Length).ToString();
-                                sFirmVerName = sDefFirmVer.Substring(int.Parse(tmp1), int.Parse(tmp));
+                                sFirmVerName = sDefFirmVer.Substring(sDefFirmVer.IndexOf("_V") + "_V".Length);
                             }
                             else
                             {
