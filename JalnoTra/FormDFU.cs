@@ -17,7 +17,7 @@ namespace JalnoTra
         private System.Windows.Forms.Button btnSelectFile;
         private System.Windows.Forms.TextBox txtSelectedFile;
         private System.Windows.Forms.ProgressBar pbDownload;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblSelectedFile;
         private System.Windows.Forms.Button btnDownload;
         private System.Windows.Forms.Button btnCancel;
         private BRITETO.Printer.BasePrinter printer;
@@ -34,8 +34,8 @@ namespace JalnoTra
         private bool bUpgrading = false;
         private string sFN;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txtDevice;
+        private System.Windows.Forms.Label lblDevice;
         public FormDFU(BRITETO.Printer.BasePrinter print)
         {
             InitializeComponent();
@@ -66,12 +66,12 @@ namespace JalnoTra
             this.btnSelectFile = new System.Windows.Forms.Button();
             this.txtSelectedFile = new System.Windows.Forms.TextBox();
             this.pbDownload = new System.Windows.Forms.ProgressBar();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblSelectedFile = new System.Windows.Forms.Label();
             this.btnDownload = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.txtDevice = new System.Windows.Forms.TextBox();
+            this.lblDevice = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // lblStatus
@@ -96,10 +96,10 @@ namespace JalnoTra
             resources.ApplyResources(this.pbDownload, "pbDownload");
             this.pbDownload.Name = "pbDownload";
             // 
-            // label1
+            // lblSelectedFile
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lblSelectedFile, "lblSelectedFile");
+            this.lblSelectedFile.Name = "lblSelectedFile";
             // 
             // btnDownload
             // 
@@ -119,27 +119,27 @@ namespace JalnoTra
             // 
             this.openFileDialog1.FileName = "openFileDialog1";
             // 
-            // textBox1
+            // txtDevice
             // 
-            resources.ApplyResources(this.textBox1, "textBox1");
-            this.textBox1.Name = "textBox1";
+            resources.ApplyResources(this.txtDevice, "txtDevice");
+            this.txtDevice.Name = "txtDevice";
             // 
-            // label2
+            // lblDevice
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lblDevice, "lblDevice");
+            this.lblDevice.Name = "lblDevice";
             // 
             // FormDFU
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.textBox1);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.txtDevice);
+            this.Controls.Add(this.lblDevice);
             this.Controls.Add(this.lblStatus);
             this.Controls.Add(this.btnSelectFile);
             this.Controls.Add(this.txtSelectedFile);
             this.Controls.Add(this.pbDownload);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblSelectedFile);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnDownload);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -373,7 +373,7 @@ namespace JalnoTra
                 }
                 else
                 {
-                    textBox1.Text = "Printer";
+                    txtDevice.Text = "Printer";
                     dfuFile = DFUFile.GetInstance();
                     dfuFile.LoadFromFile(sFN);
                 }
@@ -396,7 +396,7 @@ namespace JalnoTra
             if (String.IsNullOrEmpty(txtSelectedFile.Text))
                 return;
 
-            if (textBox1.Text == "")
+            if (txtDevice.Text == "")
             {
                 MessageBox.Show(MyResources.Replugged);
                 return;
@@ -423,7 +423,7 @@ namespace JalnoTra
                 {
                     MethodInvoker MyNewInvoker = new MethodInvoker(delegate()
                                                     {
-                                                        textBox1.Text = "Printer";
+                                                        txtDevice.Text = "Printer";
                                                     }
                                                    );
                     this.Invoke(MyNewInvoker);

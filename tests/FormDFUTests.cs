@@ -62,7 +62,7 @@ namespace Tests
                     {
                         Assert.Empty(answerer.Messages);
                         Assert.Equal(dfuFile, Ui.Find<TextBox>(form, "txtSelectedFile").Text);
-                        Assert.Equal("Printer", Ui.Find<TextBox>(form, "textBox1").Text);
+                        Assert.Equal("Printer", Ui.Find<TextBox>(form, "txtDevice").Text);
                     }
                     foreach (string button in new[] { "No", "Yes" })
                     {
@@ -96,7 +96,7 @@ namespace Tests
                     {
                         Assert.Equal(dfuFile, Ui.Find<TextBox>(form, "txtSelectedFile").Text);
                         Assert.False(printer.IsPortOpen);
-                        Assert.True(Ui.WaitFor(() => Ui.Find<TextBox>(form, "textBox1").Text == "Printer"));
+                        Assert.True(Ui.WaitFor(() => Ui.Find<TextBox>(form, "txtDevice").Text == "Printer"));
                         Assert.Empty(answerer.Messages);
                     }
                 });
@@ -112,7 +112,7 @@ namespace Tests
                 using (DialogAnswerer answerer = SelectFile(form, dfuFile, "OK"))
                 {
                     Assert.StartsWith(GlobalCmnVar.GetLangStr("RM_cannotFindUSBPrinter"), answerer.Messages.Single());
-                    Assert.Equal("", Ui.Find<TextBox>(form, "textBox1").Text);
+                    Assert.Equal("", Ui.Find<TextBox>(form, "txtDevice").Text);
                 }
             });
         }
