@@ -34,7 +34,7 @@ public class FormSetting_Mobile_IntKey_DynamicA : Form
     private System.Windows.Forms.Label lblReleasePaper;
     private System.Windows.Forms.TextBox txtFeedAfterLocation;
     private System.Windows.Forms.ComboBox cmbReleasePaper;
-    private System.Windows.Forms.Label label7;
+    private System.Windows.Forms.Label lblFeedAfterLocation;
     private System.Windows.Forms.TextBox txtTip_ReleasePaper;
     private System.Windows.Forms.ComboBox cmbTPHClosedMode;
     private System.Windows.Forms.TextBox txtLbl_TPHClosedMode;
@@ -94,7 +94,7 @@ public class FormSetting_Mobile_IntKey_DynamicA : Form
         this.lblReleasePaper = new System.Windows.Forms.Label();
         this.txtFeedAfterLocation = new System.Windows.Forms.TextBox();
         this.cmbReleasePaper = new System.Windows.Forms.ComboBox();
-        this.label7 = new System.Windows.Forms.Label();
+        this.lblFeedAfterLocation = new System.Windows.Forms.Label();
         this.txtTip_ReleasePaper = new System.Windows.Forms.TextBox();
         this.cmbTPHClosedMode = new System.Windows.Forms.ComboBox();
         this.txtLbl_TPHClosedMode = new System.Windows.Forms.TextBox();
@@ -169,7 +169,7 @@ public class FormSetting_Mobile_IntKey_DynamicA : Form
         this.pnlFactoryParaA_2.Controls.Add(this.cmbResolution);
         this.pnlFactoryParaA_2.Controls.Add(this.txtSupport_TPHClosedMode);
         this.pnlFactoryParaA_2.Controls.Add(this.txtLbl_Resolution);
-        this.pnlFactoryParaA_2.Controls.Add(this.label7);
+        this.pnlFactoryParaA_2.Controls.Add(this.lblFeedAfterLocation);
         this.pnlFactoryParaA_2.Controls.Add(this.txtLbl_MinStudyPaperLength);
         this.pnlFactoryParaA_2.Controls.Add(this.txtLbl_TPHClosedMode);
         this.pnlFactoryParaA_2.Controls.Add(this.txtMinStudyPaperLength);
@@ -374,15 +374,15 @@ public class FormSetting_Mobile_IntKey_DynamicA : Form
         this.cmbReleasePaper.Size = new System.Drawing.Size(236, 20);
         this.cmbReleasePaper.TabIndex = 93;
         // 
-        // label7
+        // lblFeedAfterLocation
         // 
-        this.label7.AutoSize = true;
-        this.label7.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-        this.label7.Location = new System.Drawing.Point(13, 108);
-        this.label7.Name = "label7";
-        this.label7.Size = new System.Drawing.Size(101, 12);
-        this.label7.TabIndex = 88;
-        this.label7.Text = "定位后走纸长度：";
+        this.lblFeedAfterLocation.AutoSize = true;
+        this.lblFeedAfterLocation.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+        this.lblFeedAfterLocation.Location = new System.Drawing.Point(13, 108);
+        this.lblFeedAfterLocation.Name = "lblFeedAfterLocation";
+        this.lblFeedAfterLocation.Size = new System.Drawing.Size(101, 12);
+        this.lblFeedAfterLocation.TabIndex = 88;
+        this.lblFeedAfterLocation.Text = "定位后走纸长度：";
         // 
         // txtTip_ReleasePaper
         // 
